@@ -1,5 +1,5 @@
 using System.Linq;
-using static BELRANIA.Models.ImageRepository;
+using static BELRANIA.ImageRepository;
 
 namespace BELRANIA.Models
 {
@@ -195,7 +195,10 @@ namespace BELRANIA.Models
             new Dashboard(500, Brands.Seat, "Leon VDO MQB -2014"){Method = ConnectionMethodEnum.OBD2, supportedOptions= Options.ReadKm | Options.WriteKm, imgs = new[] { Audi_A3_MQB_VDO_2012_2014_1 }},
             new Dashboard(500, Brands.Skoda, "Octavia VDO MQB -2014"){Method = ConnectionMethodEnum.OBD2, supportedOptions= Options.ReadKm | Options.WriteKm},
             new Dashboard(501, Brands.Skoda, "Fabia VDO MQB 2014-2018"){Method = ConnectionMethodEnum.OBD2, supportedOptions= Options.ReadKm | Options.WriteKm, imgs = new[] { Skoda_Fabia_MQB_VDO_2014_2018_1 }},
-            new Dashboard(501, Brands.Audi, "A3 VDO MQB 2014-2018"){Method = ConnectionMethodEnum.OBD2, supportedOptions= Options.ReadKm | Options.WriteKm, imgs = new[] { Audi_A3_MQB_VDO_2014_2018_1 }}
+            new Dashboard(501, Brands.Audi, "A3 VDO MQB 2014-2018"){Method = ConnectionMethodEnum.OBD2, supportedOptions= Options.ReadKm | Options.WriteKm, imgs = new[] { Audi_A3_MQB_VDO_2014_2018_1 }},
+
+            new Dashboard_Prog1099(Brands.Mazda, "BCM + IPC"),
+            new Speedsignal(11, "FD614", "Speed signal")
         };
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using FD614;
 using BELRANIA.Models;
 
 
@@ -156,7 +155,7 @@ namespace BELRANIA.Views
             if (openFileDialog.ShowDialog() != DialogResult.OK) return;
             var codingsData = File.ReadAllText(openFileDialog.FileName);
 
-            var result = await RunAsync("Write codings", () => { return d.WriteCodings(); });
+            var result = await RunAsync("Write codings", () => { return d.WriteCodings(codingsData); });
         }
 
         private async void btnReadEEprom_Click(object sender, EventArgs e)
@@ -256,7 +255,7 @@ namespace BELRANIA.Views
             byte[] result;
             // simple
             EventHub.PublishInfo($"Transfer data...");
-            result = FD614.FD614.ReadPSRAM(0, size, UpdateProgress);
+            result = FD614.ReadPSRAM(0, size, UpdateProgress);
             EventHub.PublishInfo($"Transfer data done");
             return result;
         }
@@ -266,7 +265,7 @@ namespace BELRANIA.Views
             // simple
             EventHub.PublishInfo($"Transfer data... ({data.Length})");
             // Copies the whole buffer, so the PSRAM range written equals the file length.
-            FD614.FD614.WritePSRAM(data, 0, data.Length, UpdateProgress);
+            FD614.WritePSRAM(data, 0, data.Length, UpdateProgress);
             EventHub.PublishInfo($"Transfer data done");
         }
 

@@ -1,0 +1,6 @@
+namespace BELRANIA.Models
+{
+    public interface IDashboard
+    {
+    }
+}
