@@ -12,5 +12,5 @@ python3 "$stubs/fd614_device.py" COM3 &
 device=$!
 trap 'kill $device 2>/dev/null' EXIT
 export MONO_IOMAP=all
-run="env LD_PRELOAD=$stubs/libserial_line.so mono BELRANIA.exe"
-if [ -n "$DISPLAY" ]; then $run; else xvfb-run -a $run; fi
+run=(env LD_PRELOAD="$stubs/libserial_line.so" mono BELRANIA.exe)
+if [ -n "$DISPLAY" ]; then "${run[@]}"; else xvfb-run -a "${run[@]}"; fi

@@ -67,8 +67,6 @@ namespace BELRANIA
                     while (true)
                     {
                         string line = port.ReadLine().TrimEnd('\r');
-                        if (line.Length == 0) continue;
-
                         var type = (FD614StatusEventType)line[0];
                         string text = line.Substring(1);
                         if (type == FD614StatusEventType.Data) return CommandResult.Ok(text);
@@ -78,7 +76,7 @@ namespace BELRANIA
                 }
                 catch (Exception e) when (e is TimeoutException || e is IOException)
                 {
-                    try { port.Close(); } catch (Exception) { }
+                    port.Close();
                     Disconnected?.Invoke();
                     throw;
                 }
