@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using BELRANIA;
 using BELRANIA.Models;
@@ -97,6 +98,54 @@ namespace BELRANIA.Tests
                     .Where(b => b.Visible).Select(b => b.Name).OrderBy(n => n);
                 Assert.Equal(new[] { "btnPowerON", "btnReadKm", "btnWriteHours" }, shown);
             }
+        }
+
+        [Fact]
+        public void WriteValueAsksThroughTheExtendedDialogForPrograms473To475()
+        {
+            // Cancelling the dialog sends nothing to the device.
+            Program.AppModelInstance = new Dashboard(474, Brands.Dodge, "x") { supportedOptions = Options.WriteKm };
+            Assert.IsType<FormKmInputEx>(ClickAndAnswer(() => new CommandPanelA(), "btnChangeKm", f => f.DialogResult = DialogResult.Cancel));
+            Program.AppModelInstance = new Dashboard(42, Brands.Toyota, "x") { supportedOptions = Options.WriteKm };
+            Assert.IsType<FormKmInput>(ClickAndAnswer(() => new CommandPanelA(), "btnChangeKm", f => f.DialogResult = DialogResult.Cancel));
+        }
+
+        /// <summary>
+        /// Clicks a button of a new panel in a shown window, hands the dialog that it opens to
+        /// answer, and waits until the panel is enabled again, when its command is done.
+        /// </summary>
+        internal static Form ClickAndAnswer(Func<CommandPanelBase> newPanel, string button, Action<Form> answer)
+        {
+            var context = SynchronizationContext.Current;
+            Form shown = null;
+            using (var form = new Form())
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                var panel = newPanel();
+                form.Controls.Add(panel);
+                form.Show();
+                timer.Tick += (s, e) =>
+                {
+                    shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
+                    if (shown == null) return;
+                    timer.Stop();
+                    answer(shown);
+                };
+                timer.Start();
+                // Mono's WinForms context posts to the thread that made it first, which may be
+                // another test's; with none, the command goes on in the thread pool.
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                SynchronizationContext.SetSynchronizationContext(null);
+                Find<Button>(form, button).PerformClick();
+                for (int i = 0; i < 200 && !panel.Enabled; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(25);
+                }
+            }
+            WindowsFormsSynchronizationContext.AutoInstall = true;
+            SynchronizationContext.SetSynchronizationContext(context);
+            return shown;
         }
 
         [Fact]

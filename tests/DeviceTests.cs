@@ -6,7 +6,9 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using BELRANIA.Models;
+using BELRANIA.Views;
 using Xunit;
 
 namespace BELRANIA.Tests
@@ -106,6 +108,18 @@ namespace BELRANIA.Tests
             var d = new Dashboard_Prog180(Brands.Hyundai, "Palisade");
             Assert.True((await Run(() => d.WriteCodings("0A1B 2C3D"))).Success);
             Assert.Equal("0A1B 2C3D", (await Run(d.ReadCodings)).Result);
+
+            // Write codings on the panel sends the text of the file that the user opens.
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(file, "5E6F 7A8B");
+            Program.AppModelInstance = d;
+            AppTests.ClickAndAnswer(() => new CommandPanelA(), "btnWriteCodings", dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = file;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            });
+            File.Delete(file);
+            Assert.Equal("5E6F 7A8B", (await Run(d.ReadCodings)).Result);
         }
 
         [Fact]

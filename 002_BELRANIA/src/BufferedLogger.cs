@@ -103,11 +103,12 @@ namespace BELRANIA
                 // Invoke blocks until the UI thread has appended the text.
                 _outputBox.Invoke((MethodInvoker)(() =>
                 {
+                    bool autoscroll = AreLastLinesVisible(_outputBox, _visibleLinesForAutoscroll);
                     _outputBox.AppendText(content);
 
                     //jeżeli okno z tekstem zawiera ewidentny fragment tekstu (liczba linii)
                     //na samym dole to uaktywnia automatyczne przewijanie okna tekstowego
-                    if (AreLastLinesVisible(_outputBox, _visibleLinesForAutoscroll))
+                    if (autoscroll)
                     {
                         _outputBox.SelectionStart = _outputBox.TextLength;
                         _outputBox.ScrollToCaret();
@@ -118,7 +119,7 @@ namespace BELRANIA
 
         bool AreLastLinesVisible(RichTextBox rtb, int visibleLineCount)
         {
-            // Line indexes are zero-based; this count includes the text that was just appended.
+            // Line indexes are zero-based; Flush counts them before it appends new text.
             int totalLines = rtb.GetLineFromCharIndex(rtb.TextLength) + 1;
 
             // The character at the bottom-left pixel of the client area marks the lowest visible

@@ -44,7 +44,7 @@ namespace BELRANIA
         }
         public static void PublishException(string msg)
         {
-            Publish(new FD16StatusEventArgs(FD614StatusEventType.Error, "Something wrong happend!"));
+            Publish(new FD16StatusEventArgs(FD614StatusEventType.Error, msg));
         }
     }
 }

@@ -60,6 +60,7 @@ namespace BELRANIA
             }
             catch (Exception)
             {
+                EventHub.PublishException(actionDescription + " exception!");
             }
         }
 

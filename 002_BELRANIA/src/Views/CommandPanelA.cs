@@ -87,12 +87,17 @@ namespace BELRANIA.Views
             // check prog
             if (d.ProgramNumber == 473 || d.ProgramNumber == 474 || d.ProgramNumber == 475)
             {
-                new FormKmInputEx();
+                fkm = new FormKmInputEx();
             }
-            // Cancelling the dialog returns before any command is sent to the device.
-            if (fkm.ShowDialog() != DialogResult.OK) return;
+            int km;
+            using (fkm)
+            {
+                // Cancelling the dialog returns before any command is sent to the device.
+                if (fkm.ShowDialog() != DialogResult.OK) return;
+                km = fkm.NewKm;
+            }
 
-            var result = await RunAsync("Write value", () => { return d.WriteKm(fkm.NewKm); });
+            var result = await RunAsync("Write value", () => { return d.WriteKm(km); });
         }
 
         private async void btnReadDTC_Click(object sender, EventArgs e)
@@ -115,14 +120,13 @@ namespace BELRANIA.Views
                 // The suggested name is brand, model, module and a timestamp, passed through
                 // ToSafeFileName with '_' as the replacement character. The time uses hyphens
                 // because colons are not allowed in Windows file names.
-                SaveFileDialog saveFileDialog = new SaveFileDialog
+                using (SaveFileDialog saveFileDialog = new SaveFileDialog
                 {
                     Filter = "Txt Files (*.txt)|*.txt",
                     DefaultExt = "txt",
                     AddExtension = true,
                     FileName = FileNameHelper.ToSafeFileName($"{d.Brand} {d.Model} {d.Module} Coding {DateTime.Now:yyyy-MM-dd HH-mm-ss}", '_')
-                };
-
+                })
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     string filePath = saveFileDialog.FileName;
@@ -146,14 +150,16 @@ namespace BELRANIA.Views
 
         private async void btnWriteCodings_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileDialog = new OpenFileDialog
+            string codingsData;
+            using (OpenFileDialog openFileDialog = new OpenFileDialog
             {
                 Filter = "Txt Files (*.txt)|*.txt",
                 DefaultExt = "txt"
-            };
-
-            if (openFileDialog.ShowDialog() != DialogResult.OK) return;
-            var codingsData = File.ReadAllText(openFileDialog.FileName);
+            })
+            {
+                if (openFileDialog.ShowDialog() != DialogResult.OK) return;
+                codingsData = File.ReadAllText(openFileDialog.FileName);
+            }
 
             var result = await RunAsync("Write codings", () => { return d.WriteCodings(codingsData); });
         }
@@ -328,10 +334,14 @@ namespace BELRANIA.Views
         private async void btnWriteHours_Click(object sender, EventArgs e)
         {
             // Hours reuse the km input dialog, and its NewKm value is sent as the hour count.
-            var fkm = new FormKmInput();
-            if (fkm.ShowDialog() != DialogResult.OK) return;
+            int hours;
+            using (var fkm = new FormKmInput())
+            {
+                if (fkm.ShowDialog() != DialogResult.OK) return;
+                hours = fkm.NewKm;
+            }
 
-            var result = await RunAsync("Write value", () => { return d.WriteHours(fkm.NewKm); });
+            var result = await RunAsync("Write value", () => { return d.WriteHours(hours); });
         }
 
         /// <summary> 

@@ -36,10 +36,14 @@ namespace BELRANIA.Views
         private async void btnWriteBCMValue_Click(object sender, System.EventArgs e)
         {
             // Nothing is written if the input dialog is cancelled.
-            var fkm = new FormKmInput();
-            if (fkm.ShowDialog() != DialogResult.OK) return;
+            int value;
+            using (var fkm = new FormKmInput())
+            {
+                if (fkm.ShowDialog() != DialogResult.OK) return;
+                value = fkm.NewKm;
+            }
 
-            var result = await RunAsync("Write BCM value", () => { return d.WriteBCMValue(fkm.NewKm); });
+            var result = await RunAsync("Write BCM value", () => { return d.WriteBCMValue(value); });
             if (result.Success)
             {
                 // ok
@@ -70,10 +74,14 @@ namespace BELRANIA.Views
 
         private async void btnWriteIPCValue_Click(object sender, System.EventArgs e)
         {
-            var fkm = new FormKmInput();
-            if (fkm.ShowDialog() != DialogResult.OK) return;
+            int value;
+            using (var fkm = new FormKmInput())
+            {
+                if (fkm.ShowDialog() != DialogResult.OK) return;
+                value = fkm.NewKm;
+            }
 
-            var result = await RunAsync("Write IPC value", () => { return d.WriteIPCValue(fkm.NewKm); });
+            var result = await RunAsync("Write IPC value", () => { return d.WriteIPCValue(value); });
             if (result.Success)
             {
                 // ok
