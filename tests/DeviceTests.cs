@@ -115,8 +115,13 @@ namespace BELRANIA.Tests
             Program.AppModelInstance = d;
             AppTests.ClickAndAnswer(() => new CommandPanelA(), "btnWriteCodings", dialog =>
             {
-                dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = file;
-                dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                // The dialog goes to the file's folder first: the folder that it remembers may be gone.
+                var name = dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox));
+                foreach (var path in new[] { Path.GetDirectoryName(file), file })
+                {
+                    name.Text = path;
+                    dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                }
             });
             File.Delete(file);
             Assert.Equal("5E6F 7A8B", (await Run(d.ReadCodings)).Result);
