@@ -6,7 +6,7 @@ namespace BELRANIA
     {
         public static event Action Connected;
         public static event Action Disconnected;
-        public static event Action<FD16StatusEventArgs> UserNotification;
+        public static event Action<FD614StatusEventArgs> UserNotification;
 
         /// <summary>
         /// This runs once, on first use of EventHub; from then on FD614 events are raised again to
@@ -20,7 +20,7 @@ namespace BELRANIA
         }
 
         // Metoda aby wyemitować zdarzenie z klasy.
-        private static void Publish(FD16StatusEventArgs evt)
+        private static void Publish(FD614StatusEventArgs evt)
         {
             // With no subscribers the event is dropped.
             UserNotification?.Invoke(evt);
@@ -30,21 +30,21 @@ namespace BELRANIA
         // zwykle wykorzystywane dla zdarzeń generowanych na poziome wywołań komend dla urządzenia FD614
         public static void PublishInfo(string msg)
         {
-            Publish(new FD16StatusEventArgs(FD614StatusEventType.Info, msg));
+            Publish(new FD614StatusEventArgs(FD614StatusEventType.Info, msg));
         }
 
         public static void PublishError(string msg)
         {
-            Publish(new FD16StatusEventArgs(FD614StatusEventType.Error, msg));
+            Publish(new FD614StatusEventArgs(FD614StatusEventType.Error, msg));
         }
 
         public static void PublishBusy(string msg)
         {
-            Publish(new FD16StatusEventArgs(FD614StatusEventType.Busy, msg));
+            Publish(new FD614StatusEventArgs(FD614StatusEventType.Busy, msg));
         }
         public static void PublishException(string msg)
         {
-            Publish(new FD16StatusEventArgs(FD614StatusEventType.Error, msg));
+            Publish(new FD614StatusEventArgs(FD614StatusEventType.Error, msg));
         }
     }
 }

@@ -30,7 +30,7 @@ namespace BELRANIA
 
         public static event Action Connected;
         public static event Action Disconnected;
-        public static event Action<FD16StatusEventArgs> UserNotification;
+        public static event Action<FD614StatusEventArgs> UserNotification;
 
         /// <summary>
         /// Opens the port when it is closed; false when it can't be opened.
@@ -71,7 +71,7 @@ namespace BELRANIA
                         string text = line.Substring(1);
                         if (type == FD614StatusEventType.Data) return CommandResult.Ok(text);
                         if (type == FD614StatusEventType.Error) return CommandResult.Fail(text);
-                        UserNotification?.Invoke(new FD16StatusEventArgs(type, text));
+                        UserNotification?.Invoke(new FD614StatusEventArgs(type, text));
                     }
                 }
                 catch (Exception e) when (e is TimeoutException || e is IOException)

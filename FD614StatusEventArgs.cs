@@ -6,12 +6,12 @@ namespace BELRANIA
     /// <summary>
     /// Both properties stay settable after construction.
     /// </summary>
-    public class FD16StatusEventArgs : EventArgs
+    public class FD614StatusEventArgs : EventArgs
     {
         //-------------------------------------------------------------------------
         // Constructor
         //-------------------------------------------------------------------------
-        public FD16StatusEventArgs(FD614StatusEventType type, string message)
+        public FD614StatusEventArgs(FD614StatusEventType type, string message)
         {
             Message = message;
             EventType = type;

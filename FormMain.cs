@@ -125,7 +125,7 @@ namespace BELRANIA
             }
         }
 
-        private void EventHub_UserNotification(FD16StatusEventArgs e)
+        private void EventHub_UserNotification(FD614StatusEventArgs e)
         {
             logger.Log($"{e.EventType}: {e.Message}");
         }

@@ -52,7 +52,7 @@ namespace BELRANIA.Tests
     public class DeviceTests : IClassFixture<DeviceFixture>, IDisposable
     {
         private readonly DeviceFixture device;
-        private readonly List<FD16StatusEventArgs> events = new List<FD16StatusEventArgs>();
+        private readonly List<FD614StatusEventArgs> events = new List<FD614StatusEventArgs>();
 
         public DeviceTests(DeviceFixture device)
         {
