@@ -28,9 +28,9 @@ namespace BELRANIA
                 // Próba połączenia z urządzeniem w tle, jeżeli się nie uda to informuj o takim fakcie!
                 if (!FD614.Connect())
                 {
-                    var errorFF = "Unable to connect to FD614";
-                    EventHub.PublishError("Unable to connect to FD614");
-                    return CommandResult.Fail(errorFF); ;
+                    var error = "Unable to connect to FD614";
+                    EventHub.PublishError(error);
+                    return CommandResult.Fail(error);
                 }
 
                 //wywołanie asynchroniczne na wątku 

@@ -19,13 +19,13 @@ namespace BELRANIA
             // The set holds the characters to replace: invalid file name characters plus hyphen
             // and space.
             var invalidChars = Path.GetInvalidFileNameChars().Concat(new[] { '-', ' ' });
-            var validChars = new HashSet<char>(invalidChars);
+            var replacedChars = new HashSet<char>(invalidChars);
             // Each character maps to exactly one, so the length is kept; for example "ab c-d"
             // becomes "ab_c_d". Null input throws here.
             var sb = new StringBuilder(input.Length);
 
             foreach (char c in input)
-                sb.Append(validChars.Contains(c) ? replacement : c);
+                sb.Append(replacedChars.Contains(c) ? replacement : c);
 
             return sb.ToString();
         }

@@ -26,7 +26,7 @@ namespace BELRANIA
             this.dashboard_SPEED_GEN = dashboard_SPEED_GEN;
         }
 
-        private async void button1_Click(object sender, EventArgs e)
+        private async void btnRun_Click(object sender, EventArgs e)
         {
             // Slider runs 0 to 32 (Maximum = 32), so the speed sent is 0 to 320 in steps of 10;
             // position 12 sends 120.
@@ -112,7 +112,7 @@ namespace BELRANIA
             this.btnRun.TabIndex = 1;
             this.btnRun.Text = "Run";
             this.btnRun.UseVisualStyleBackColor = true;
-            this.btnRun.Click += new EventHandler(this.button1_Click);
+            this.btnRun.Click += new EventHandler(this.btnRun_Click);
             // 
             // btnStop
             // 

@@ -29,27 +29,27 @@ namespace BELRANIA.Models
             {
                 var frames = FrameParser.Parse(result.Result);
                 // Only LocalFrameU16 frames count; a repeated Id makes ToDictionary throw.
-                var on = frames.OfType<LocalFrameU16>().ToDictionary(f => f.Id, f => f.Data);
+                var dataById = frames.OfType<LocalFrameU16>().ToDictionary(f => f.Id, f => f.Data);
 
                 // An Id absent from the reply leaves its property null; non-ASCII bytes become
                 // '?'.
-                IdF187 = on.TryGetValue(ODX_IDs.F187_BOSCH_VEHICLE_MANUFACTURER_SPARE_PART_NO, out var f187d)
+                IdF187 = dataById.TryGetValue(ODX_IDs.F187_BOSCH_VEHICLE_MANUFACTURER_SPARE_PART_NO, out var f187d)
                     ? Encoding.ASCII.GetString(f187d)
                     : null;
 
-                IdF18B = on.TryGetValue(ODX_IDs.F18B_MANUFACTURING_DATE, out var f18bd)
+                IdF18B = dataById.TryGetValue(ODX_IDs.F18B_MANUFACTURING_DATE, out var f18bd)
                     ? DecodeDate(f18bd)
                     : null;
 
-                IdF193 = on.TryGetValue(ODX_IDs.F193_SWAPVERSION, out var f193d)
+                IdF193 = dataById.TryGetValue(ODX_IDs.F193_SWAPVERSION, out var f193d)
                     ? Encoding.ASCII.GetString(f193d)
                     : null;
 
-                IdF195 = on.TryGetValue(ODX_IDs.F195_SOFTWARE_VERSION_NUMBER, out var f195d)
+                IdF195 = dataById.TryGetValue(ODX_IDs.F195_SOFTWARE_VERSION_NUMBER, out var f195d)
                     ? Encoding.ASCII.GetString(f195d)
                     : null;
 
-                IdF19C = on.TryGetValue(ODX_IDs.F19C_ECU_HARDWARE_ID, out var f19cd)
+                IdF19C = dataById.TryGetValue(ODX_IDs.F19C_ECU_HARDWARE_ID, out var f19cd)
                     ? Encoding.ASCII.GetString(f19cd)
                     : null;
             }

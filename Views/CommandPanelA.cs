@@ -194,7 +194,7 @@ namespace BELRANIA.Views
 
             // The image must be in PSRAM at offset 0 before WriteEEPROM runs. Both steps share one
             // action so the panel stays disabled across them.
-            var resultSize = await RunAsync("Write EEPROM", () =>
+            var result = await RunAsync("Write EEPROM", () =>
             {
                 TransferDataToDevice(eepromData);
                 return d.WriteEEPROM();
@@ -211,8 +211,8 @@ namespace BELRANIA.Views
                 {
                     // read
                     EventHub.PublishInfo($"FLASH size: {size}");
-                    byte[] eepromData = TransferDataFromDevice(size);
-                    SaveDataToFile(eepromData, "FLASH");
+                    byte[] flashData = TransferDataFromDevice(size);
+                    SaveDataToFile(flashData, "FLASH");
                 }
             }
         }
@@ -220,15 +220,15 @@ namespace BELRANIA.Views
         private async void btnWriteFlash_Click(object sender, EventArgs e)
         {
             // open file
-            var eepromData = OpenFile();
-            if (eepromData == null) return;
+            var flashData = OpenFile();
+            if (flashData == null) return;
 
             var result = await RunAsync("Write FLASH", () =>
             {
-                TransferDataToDevice(eepromData);
+                TransferDataToDevice(flashData);
                 // The flash write is given the length of the image just copied to PSRAM.
                 // WriteEEPROM takes no length.
-                return d.WriteFLASH(eepromData.Length);
+                return d.WriteFLASH(flashData.Length);
             });
             if (result.Success)
             {
@@ -310,9 +310,9 @@ namespace BELRANIA.Views
 
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    byte[] eepromData = File.ReadAllBytes(openFileDialog.FileName);
-                    EventHub.PublishInfo($"File {openFileDialog.FileName} loaded ({eepromData.Length})");
-                    return eepromData;
+                    byte[] data = File.ReadAllBytes(openFileDialog.FileName);
+                    EventHub.PublishInfo($"File {openFileDialog.FileName} loaded ({data.Length})");
+                    return data;
                 }
             }
             return null;
@@ -324,9 +324,9 @@ namespace BELRANIA.Views
             if (result.Success)
             {
                 // Same rule as the km read: only a successful integer result is logged.
-                if (int.TryParse(result?.Result, out int icClock))
+                if (int.TryParse(result?.Result, out int hours))
                 {
-                    SecureLogger.WriteInfo($"hours = {icClock}");
+                    SecureLogger.WriteInfo($"hours = {hours}");
                 }
             }
         }
