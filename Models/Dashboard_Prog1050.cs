@@ -59,9 +59,7 @@ namespace BELRANIA.Models
 
         public override CommandResult ReadCodings()
         {
-            var result = base.ReadCodings();
-
-            return result;
+            return base.ReadCodings();
         }
 
         /// <summary>

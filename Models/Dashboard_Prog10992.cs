@@ -62,9 +62,7 @@ namespace BELRANIA.Models
 
         public override CommandResult ReadCodings()
         {
-            var result = base.ReadCodings();
-
-            return result;
+            return base.ReadCodings();
         }
 
         /// <summary>

@@ -115,8 +115,6 @@ namespace BELRANIA.Views
             var result = await RunAsync("Read codings", () => { return d.ReadCodings(); });
             if (result.Success)
             {
-                var txt = result.Result;
-
                 // The suggested name is brand, model, module and a timestamp, passed through
                 // ToSafeFileName with '_' as the replacement character. The time uses hyphens
                 // because colons are not allowed in Windows file names.
@@ -136,7 +134,7 @@ namespace BELRANIA.Views
 
                     if (fileExtension == ".txt")
                     {
-                        File.WriteAllText(saveFileDialog.FileName, txt);
+                        File.WriteAllText(saveFileDialog.FileName, result.Result);
                     }
                     else if (fileExtension == ".csv")
                     {
@@ -258,10 +256,9 @@ namespace BELRANIA.Views
         /// </summary>
         protected byte[] TransferDataFromDevice(int size)
         {
-            byte[] result;
             // simple
             EventHub.PublishInfo($"Transfer data...");
-            result = FD614.ReadPSRAM(0, size, UpdateProgress);
+            byte[] result = FD614.ReadPSRAM(0, size, UpdateProgress);
             EventHub.PublishInfo($"Transfer data done");
             return result;
         }
