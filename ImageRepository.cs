@@ -13,8 +13,8 @@ namespace BELRANIA
         /// doubled backslash in a regular literal is one Windows separator, so the file is looked
         /// up as images\Alpine_A110R_1.jpeg.
         /// </summary>
-        public static ImageWithDesc Alpine_A100R_1 = new ImageWithDesc("images\\Alpine_A110R_1.jpeg", @"Alpine A110R");
-        public static ImageWithDesc Alpine_A100R_2 = new ImageWithDesc("images\\Alpine_A110R_2.jpeg", @"Alpine A110R");
+        public static ImageWithDesc Alpine_A110R_1 = new ImageWithDesc("images\\Alpine_A110R_1.jpeg", @"Alpine A110R");
+        public static ImageWithDesc Alpine_A110R_2 = new ImageWithDesc("images\\Alpine_A110R_2.jpeg", @"Alpine A110R");
         /// <summary>
         /// The caption splits into two lines, vehicle then chip and memory, using a bare "\n".
         /// Other entries use "\r\n". The two forms are different strings, so any caption comparison
@@ -59,8 +59,8 @@ namespace BELRANIA
         public static ImageWithDesc Ford_Bronco_R7F701441_2 = new ImageWithDesc("images\\Ford_Bronco_R7F701441_2.jpeg", "Ford Bronco R7F701441 Dashplug");
         public static ImageWithDesc GENESIS_GX80_1 = new ImageWithDesc("images\\Genesis_GX80_1.jpeg", "GENESIS GX80");
         public static ImageWithDesc GENESIS_GX80_2 = new ImageWithDesc("images\\Genesis_GX80_2.jpeg", "GENESIS GX80");
-        public static ImageWithDesc GENESIS_G80_F7F701403_1 = new ImageWithDesc("images\\Genesis_G80_R7F701403_1.jpeg", "GENESIS G80\r\nR7F701403");
-        public static ImageWithDesc GENESIS_G80_F7F701403_2 = new ImageWithDesc("images\\Genesis_G80_R7F701403_2.jpeg", "GENESIS G80\r\nR7F701403");
+        public static ImageWithDesc GENESIS_G80_R7F701403_1 = new ImageWithDesc("images\\Genesis_G80_R7F701403_1.jpeg", "GENESIS G80\r\nR7F701403");
+        public static ImageWithDesc GENESIS_G80_R7F701403_2 = new ImageWithDesc("images\\Genesis_G80_R7F701403_2.jpeg", "GENESIS G80\r\nR7F701403");
         /// <summary>
         /// The image files for this pair are named Genesis_GX80_2020_..., while the caption reads
         /// G80 VIRTUAL. The path argument is what decides which file is used.
@@ -115,8 +115,8 @@ namespace BELRANIA
         public static ImageWithDesc Hyundai_Sonata_2020_R7F701414_2 = new ImageWithDesc("images\\Hyundai_Sonata_2020_R7F701414_2.jpeg", "Hyundai Sonata 2020\r\nR7F701414");
         public static ImageWithDesc Hyundai_Sonata_2022_1 = new ImageWithDesc("images\\Hyundai_Sonata_2022_1.jpeg", "Hyundai Sonata\r\nR7F701406");
         public static ImageWithDesc Hyundai_Sonata_2022_2 = new ImageWithDesc("images\\Hyundai_Sonata_2022_2.jpeg", "Hyundai Sonata\r\nR7F701406");
-        public static ImageWithDesc Hyundai_Tucson_R7F71421_1 = new ImageWithDesc("images\\Hyundai_Tucson_R7F701421_1.jpeg", "Hyundai Tucson\nR7F701421");
-        public static ImageWithDesc Hyundai_Tucson_R7F71421_2 = new ImageWithDesc("images\\Hyundai_Tucson_R7F701421_2.jpeg", "Hyundai Tucson\nR7F701421");
+        public static ImageWithDesc Hyundai_Tucson_R7F701421_1 = new ImageWithDesc("images\\Hyundai_Tucson_R7F701421_1.jpeg", "Hyundai Tucson\nR7F701421");
+        public static ImageWithDesc Hyundai_Tucson_R7F701421_2 = new ImageWithDesc("images\\Hyundai_Tucson_R7F701421_2.jpeg", "Hyundai Tucson\nR7F701421");
         public static ImageWithDesc Hyundai_Tucson_2020_R7F701408_1 = new ImageWithDesc("images\\Hyundai_Tucson_2020_R7F701408_1.jpeg", "Hyundai Tucson 2020\r\nR7F701408");
         public static ImageWithDesc Hyundai_Tucson_2020_R7F701408_2 = new ImageWithDesc("images\\Hyundai_Tucson_2020_R7F701408_2.jpeg", "Hyundai Tucson 2020\r\nR7F701408");
         public static ImageWithDesc Hyundai_Venue_2020_1 = new ImageWithDesc("images\\Hyundai_Venue_2020_1.jpeg", "Hyundai Venue 2020");
@@ -162,8 +162,8 @@ namespace BELRANIA
         public static ImageWithDesc Kia_Carnival_Analog_R7F701421 = new ImageWithDesc("images\\Kia_Carnival_Analog_R7F701421_CANFD.jpeg", "Kia Carnival analog\r\nR7F701421");
         public static ImageWithDesc Kia_Carnival_FULL_DIGITAL_R7F701421_1 = new ImageWithDesc("images\\Kia_Carnival_FULL_DIGITAL_R7F701421_1.jpeg", "Kia Carnival full digital\nR7F701421");
         public static ImageWithDesc Kia_Carnival_FULL_DIGITAL_R7F701421_2 = new ImageWithDesc("images\\Kia_Carnival_FULL_DIGITAL_R7F701421_2.jpeg", "Kia Carnival full digital\nR7F701421");
-        public static ImageWithDesc Kia_Forte_R7F71401_1 = new ImageWithDesc("images\\Kia_Forte_R7F701401_1.jpeg", "Kia Forte\nR7F701401");
-        public static ImageWithDesc Kia_Forte_R7F71401_2 = new ImageWithDesc("images\\Kia_Forte_R7F701401_2.jpeg", "Kia Forte\nR7F701401");
+        public static ImageWithDesc Kia_Forte_R7F701401_1 = new ImageWithDesc("images\\Kia_Forte_R7F701401_1.jpeg", "Kia Forte\nR7F701401");
+        public static ImageWithDesc Kia_Forte_R7F701401_2 = new ImageWithDesc("images\\Kia_Forte_R7F701401_2.jpeg", "Kia Forte\nR7F701401");
         public static ImageWithDesc Kia_K5_2022_R7F701414_1 = new ImageWithDesc("images\\Kia_K5_2022_R7F701414_1.jpeg", "Kia K5 2022\r\nR7F701414");
         public static ImageWithDesc Kia_K5_2022_R7F701414_2 = new ImageWithDesc("images\\Kia_K5_2022_R7F701414_2.jpeg", "Kia K5 2022\r\nR7F701414");
         public static ImageWithDesc Kia_Niro_1 = new ImageWithDesc("images\\Kia_Niro_1.jpeg", "Kia Niro");
@@ -183,8 +183,8 @@ namespace BELRANIA
         /// caption.
         /// </summary>
         public static ImageWithDesc Kia_Sorento_full_LCD_CANFD = new ImageWithDesc("images\\Kia_Sorento_full_LCD.jpg", "Kia Sorento full LCD Continental (CANFD)");
-        public static ImageWithDesc Kia_Sportage_FS32F146_1 = new ImageWithDesc("images\\Kia_Sportage_FS32K146_1.jpeg", "Kia Sportage MOBIS FS32K146");
-        public static ImageWithDesc Kia_Sportage_FS32F146_2 = new ImageWithDesc("images\\Kia_Sportage_FS32K146_2.jpeg", "Kia Sportage MOBIS FS32K146");
+        public static ImageWithDesc Kia_Sportage_FS32K146_1 = new ImageWithDesc("images\\Kia_Sportage_FS32K146_1.jpeg", "Kia Sportage MOBIS FS32K146");
+        public static ImageWithDesc Kia_Sportage_FS32K146_2 = new ImageWithDesc("images\\Kia_Sportage_FS32K146_2.jpeg", "Kia Sportage MOBIS FS32K146");
         public static ImageWithDesc Kia_Sportage_2020_1 = new ImageWithDesc("images\\Kia_Sportage_2020_1.jpeg", "Kia Sportage 2020");
         public static ImageWithDesc Kia_Sportage_2020_2 = new ImageWithDesc("images\\Kia_Sportage_2020_2.jpeg", "Kia Sportage 2020");
         public static ImageWithDesc Kia_Telluride_MOBIS_1 = new ImageWithDesc("images\\Kia_Telluride_MOBIS_S6J332_1.jpeg", "Kia Telluride (MOBIS)\nS6J332");
