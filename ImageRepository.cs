@@ -65,8 +65,8 @@ namespace BELRANIA
         /// The image files for this pair are named Genesis_GX80_2020_..., while the caption reads
         /// G80 VIRTUAL. The path argument is what decides which file is used.
         /// </summary>
-        public static ImageWithDesc GENESIS_G80__2020_R7F701403_1 = new ImageWithDesc("images\\Genesis_GX80_2020_R7F701403_1.jpeg", "GENESIS G80 VIRTUAL\r\nR7F701403");
-        public static ImageWithDesc GENESIS_G80__2020_R7F701403_2 = new ImageWithDesc("images\\Genesis_GX80_2020_R7F701403_2.jpeg", "GENESIS G80 VIRTUAL\r\nR7F701403");
+        public static ImageWithDesc GENESIS_G80_2020_R7F701403_1 = new ImageWithDesc("images\\Genesis_GX80_2020_R7F701403_1.jpeg", "GENESIS G80 VIRTUAL\r\nR7F701403");
+        public static ImageWithDesc GENESIS_G80_2020_R7F701403_2 = new ImageWithDesc("images\\Genesis_GX80_2020_R7F701403_2.jpeg", "GENESIS G80 VIRTUAL\r\nR7F701403");
         public static ImageWithDesc Great_Wall_Cannon_UTE_1 = new ImageWithDesc("images\\Great_Wall_Cannon_UTE_1.jpeg", "Great Wall Cannon UTE");
         public static ImageWithDesc Great_Wall_Cannon_UTE_2 = new ImageWithDesc("images\\Great_Wall_Cannon_UTE_2.jpeg", "Great Wall Cannon UTE");
         /// <summary>
